@@ -8,12 +8,13 @@ namespace Example
         public static void Main()
         {
             var pass = new ForestTransit { CFOQDID = "Q-101", UNITID = "U-7", PERMITNO = "FTP/0042", OWNERNAME = "S. Naidu", OWNERPRODUCE = "Teak logs", DESTADDRESS = "Guntur depot", DATEOFISSUE = new DateTime(2026, 12, 1), DATEOFEXPIRYOFPERMIT = new DateTime(2026, 12, 31), CREATEDBY = 12 };
+            var createdBy = pass.CREATEDBY.ToString();
             var logs = new[]
             {
-                new ForestTransitLog { TRANSITID = 1, CFOQDID = pass.CFOQDID, UNITID = pass.UNITID, SPECIESNAME = "Teak", LOGNUMBER = "L-1", GIRTH = 1.2m, LENGTH = 4.5m, VOLUMEORWEIGHT = 0.52m, CREATEDBY = pass.CREATEDBY.ToString() },
-                new ForestTransitLog { TRANSITID = 1, CFOQDID = pass.CFOQDID, UNITID = pass.UNITID, SPECIESNAME = "Teak", LOGNUMBER = "L-2", GIRTH = 0.9m, VOLUMEORWEIGHT = 0.31m, CREATEDBY = pass.CREATEDBY.ToString() },
+                new ForestTransitLog { TRANSITID = 1, CFOQDID = pass.CFOQDID, UNITID = pass.UNITID, SPECIESNAME = "Teak", LOGNUMBER = "L-1", GIRTH = 1.2m, LENGTH = 4.5m, VOLUMEORWEIGHT = 0.52m, CREATEDBY = createdBy },
+                new ForestTransitLog { TRANSITID = 1, CFOQDID = pass.CFOQDID, UNITID = pass.UNITID, SPECIESNAME = "Teak", LOGNUMBER = "L-2", GIRTH = 0.9m, VOLUMEORWEIGHT = 0.31m, CREATEDBY = createdBy },
             };
-            var barrier = new ForestTransitBarrier { TRANSITID = 1, CFOQDID = pass.CFOQDID, UNITID = pass.UNITID, STATE = "Andhra Pradesh", BARRIERS = "Dornala, Vinukonda", CREATEDBY = pass.CREATEDBY.ToString() };
+            var barrier = new ForestTransitBarrier { TRANSITID = 1, CFOQDID = pass.CFOQDID, UNITID = pass.UNITID, STATE = "Andhra Pradesh", BARRIERS = "Dornala, Vinukonda", CREATEDBY = createdBy };
 
             Console.WriteLine($"Pass {pass.PERMITNO} ({pass.CFOQDID}/{pass.UNITID}): {pass.OWNERPRODUCE} of {pass.OWNERNAME} to {pass.DESTADDRESS}, issued {pass.DATEOFISSUE:yyyy-MM-dd}, expires {pass.DATEOFEXPIRYOFPERMIT:yyyy-MM-dd}, by user {pass.CREATEDBY}");
             foreach (var log in logs)
