@@ -9,8 +9,9 @@ namespace BraneVel.Common.Tests
         public void TransitPassLeavesUnsetDatesAndMeasuresAtTheirDefaults()
         {
             var pass = new ForestTransit { CFOQDID = "Q1", UNITID = "U1", PERMITNO = "P-1", CREATEDBY = 7 };
-            var log = new ForestTransitLog { TRANSITID = 1, CFOQDID = pass.CFOQDID, UNITID = pass.UNITID, CREATEDBY = pass.CREATEDBY.ToString() };
-            var barrier = new ForestTransitBarrier { TRANSITID = 1, CFOQDID = pass.CFOQDID, UNITID = pass.UNITID, CREATEDBY = pass.CREATEDBY.ToString() };
+            var createdBy = pass.CREATEDBY.ToString();
+            var log = new ForestTransitLog { TRANSITID = 1, CFOQDID = pass.CFOQDID, UNITID = pass.UNITID, CREATEDBY = createdBy };
+            var barrier = new ForestTransitBarrier { TRANSITID = 1, CFOQDID = pass.CFOQDID, UNITID = pass.UNITID, CREATEDBY = createdBy };
 
             Assert.Equal(DateTime.MinValue, pass.DATEOFISSUE);
             Assert.Equal(DateTime.MinValue, pass.DATEOFEXPIRYOFPERMIT);
